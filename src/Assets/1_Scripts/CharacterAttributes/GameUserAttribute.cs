@@ -40,8 +40,7 @@ namespace Undying.GameCharacter.Attribute
 		
 		public static float operator +(GameUserAttribute p1, float value)
 		{
-			float i = p1.savedValue + value;
-			p1.CurrentValue = i;
+			p1.CurrentValue = p1.savedValue + value;
 			return p1.CurrentValue;
 		}
 		
